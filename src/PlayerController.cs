@@ -16,9 +16,6 @@ public class PlayerController : MonoBehaviour
     {
         ControllPlayer();
     }
-    /// <summary>
-    /// Diagonal input (1,0,1) has length about 1.41, so diagonal walking is faster than straight.
-    /// </summary>
     private void ControllPlayer()
     {
         //Horizontal ??? und vertikal ??? zur bewegung verwenden
@@ -28,7 +25,7 @@ public class PlayerController : MonoBehaviour
         float z_axis = Input.GetAxisRaw("Vertical");
 
         //Der Player mit den Tasteneingaben richtig bewegen
-        Vector3 targetPosition = new Vector3(x_axis, 0, z_axis);
+        Vector3 targetPosition = new Vector3(x_axis, 0, z_axis).normalized;
 
         //Der Player macht eine Bewegung
         if (targetPosition != Vector3.zero)
