@@ -26,7 +26,7 @@ public class CameraFollow : MonoBehaviour
         // Die Kamera soll seine Position aktuallisieren, so wie es der Player tut
         Vector3 newCamPos = PlayerTransform.position + _cameraOffset;
         // Die Kamera soll um bestimmte Zeit in die neue Position gesliden werden
-        transform.position = Vector3.Slerp(transform.position, newCamPos, SmoothFactor);
+        transform.position = Vector3.Lerp(transform.position, newCamPos, SmoothFactor);
     }
     // Damit sich die Kamera mit dem Player bewegt
     public Transform PlayerTransform;

@@ -10,17 +10,6 @@ public static class UnityNames
     {
         public static Vector3 zero => Vector3.Zero;
         public Vector3 normalized => v == Vector3.Zero ? v : Vector3.Normalize(v);
-
-        // Turns a toward b by t of the angle; the length goes from a's to b's.
-        public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
-        {
-            t = Math.Clamp(t, 0, 1);
-            float la = a.Length(), lb = b.Length();
-            float angle = MathF.Acos(Math.Clamp(Vector3.Dot(a, b) / (la * lb), -1, 1));
-            if (!(angle > 1e-5f)) return Vector3.Lerp(a, b, t);
-            var axis = Vector3.Normalize(Vector3.Cross(a, b));
-            return Vector3.Transform(a / la, Quaternion.CreateFromAxisAngle(axis, angle * t)) * (la + (lb - la) * t);
-        }
     }
 
     extension(Quaternion)

@@ -24,8 +24,8 @@ public class Tests
     {
         var scene = new Scene();
         scene.Frame("d");
+        Assert.Equal(0, Vector3.Distance(scene.Camera.transform.position, new Vector3(0.15f, 5, -7)), 4);
         var target = new Vector3(0.3f, 5, -7);
-        Assert.InRange(Vector3.Distance(scene.Camera.transform.position, target), 0.01f, 0.2f);
         for (int i = 0; i < 30; i++) scene.Frame("");
         Assert.Equal(0, Vector3.Distance(scene.Camera.transform.position, target), 4);
     }
