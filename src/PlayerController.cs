@@ -25,13 +25,13 @@ public class PlayerController : MonoBehaviour
         float z_axis = Input.GetAxisRaw("Vertical");
 
         //Der Player mit den Tasteneingaben richtig bewegen
-        Vector3 targetPosition = new Vector3(x_axis, 0, z_axis).normalized;
+        Vector3 targetDirection = new Vector3(x_axis, 0, z_axis).normalized;
 
         //Der Player macht eine Bewegung
-        if (targetPosition != Vector3.zero)
+        if (targetDirection != Vector3.zero)
         {
             //Der Player soll sich gegen die Bewegungsrichtung drehen -(Modul Mathe Quaterntion)-
-            transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPosition), 0.15f);
+            transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetDirection), 0.15f);
             // The animator switches on the integer "Walk", 1 while moving, 0 otherwise.
             anim.SetInteger("Walk", 1);
         }
@@ -41,6 +41,6 @@ public class PlayerController : MonoBehaviour
         }
 
         //Der Player soll sich bewegen zur Zielrichtung
-        transform.Translate(targetPosition * movementSpeed * Time.deltaTime, Space.World);
+        transform.Translate(targetDirection * movementSpeed * Time.deltaTime, Space.World);
     }
 }
