@@ -18,7 +18,7 @@ public class PlayerController : MonoBehaviour
     }
     private void ControllPlayer()
     {
-        //Horizontal ??? und vertikal ??? zur bewegung verwenden
+        //Horizontal und vertikal zur bewegung verwenden
         //Damit der Player weiss wohin er laufen soll zu Tasteneingabe
         float x_axis = Input.GetAxisRaw("Horizontal");
         // GetAxisRaw gives -1, 0 or 1 with no smoothing, so movement starts and stops instantly.
